@@ -11,21 +11,21 @@ namespace ZalbeNix.ShareDS.share
         /// <summary>
         /// http响应状态码，200为成功，405为方法不合法，404为请求的api错误
         /// </summary>
-        int status { get; set; }
+        public int status { get; set; }
 
         /// <summary>
         /// 设置的cookie数据，反推送给web或app
         /// </summary>
-        string setcookie { get; set; }
+        public string setcookie { get; set; }
 
         /// <summary>
         /// 访客uid
         /// </summary>
-        string uid { get; set; }
+        public string uid { get; set; }
 
         /// <summary>
         /// 本次接入的会话sid
         /// </summary>
-        string sid { get; set; }
+        public string sid { get; set; }
     }
 }

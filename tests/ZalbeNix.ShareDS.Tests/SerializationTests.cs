@@ -21,7 +21,12 @@ namespace ZalbeNix.ShareDS.Tests
             message.News = new NewsItem { id = 7, title = "通知" };
             message.OtherData = "other";
 
-            CMessage restored = (CMessage)ShareClass.DeserializeBinary(ShareClass.SerializeBinary(message));
+            byte[] bytes = ShareClass.SerializeBinary(message);
+            MemoryStream written = new MemoryStream();
+            ShareClass.SerializeStream(message, written);
+            Assert.Equal(written.ToArray(), bytes);
+
+            CMessage restored = (CMessage)ShareClass.DeserializeBinary(bytes);
 
             Assert.Equal("CHATINFO", restored.Head);
             Assert.Equal("访客", restored.Session.visitorname);
@@ -47,6 +52,14 @@ namespace ZalbeNix.ShareDS.Tests
             Assert.True(restoredData.AboutItem.Permission.HasFlag(SitePermission.k33));
             Assert.False(restoredData.AboutItem.Permission.HasFlag(SitePermission.k32));
             Assert.Single(restoredData.TagList);
+
+            BCPResult result = new BCPResult { status = 200, setcookie = "c=1", uid = "u1", sid = "s1" };
+            BCPResult restoredResult = (BCPResult)ShareClass.DeserializeBinary(ShareClass.SerializeBinary(result));
+
+            Assert.Equal(200, restoredResult.status);
+            Assert.Equal("c=1", restoredResult.setcookie);
+            Assert.Equal("u1", restoredResult.uid);
+            Assert.Equal("s1", restoredResult.sid);
         }
 
         [Fact]

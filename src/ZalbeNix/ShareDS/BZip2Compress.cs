@@ -37,7 +37,7 @@ namespace ZalbeNix.ShareDS
                 throw new ArgumentNullException("destination");
             }
 
-            if (setPostion)
+            if (setPostion && source.CanSeek)
             {
                 if (source.Position != 0)
                     source.Position = 0;
@@ -120,7 +120,8 @@ namespace ZalbeNix.ShareDS
                 throw new Exception("Null Stream");
             }
 
-            using (BZip2InputStream inputStream = new BZip2InputStream(new FileStream(inFile, FileMode.Open, FileAccess.Read)))
+            using (FileStream fileStream = new FileStream(inFile, FileMode.Open, FileAccess.Read))
+            using (BZip2InputStream inputStream = new BZip2InputStream(fileStream))
             {
                 inputStream.IsStreamOwner = true;
                 Copy(inputStream, outStream, false);
@@ -411,6 +412,10 @@ namespace ZalbeNix.ShareDS
                     rSize = inStream.Read(newb, 0, newb.Length);
                     if (rSize > 0)
                     {
+                        if (tempRStation + rSize > returnbyte.Length)
+                        {
+                            Array.Resize(ref returnbyte, tempRStation + rSize);
+                        }
                         Buffer.BlockCopy(newb, 0, returnbyte, tempRStation, rSize);
                         tempRStation += rSize;
                     }
@@ -422,6 +427,7 @@ namespace ZalbeNix.ShareDS
                 inStream.Close();
             }
 
+            Array.Resize(ref returnbyte, tempRStation);
             return returnbyte;
         }
 

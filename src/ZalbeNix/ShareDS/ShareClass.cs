@@ -12,7 +12,7 @@ namespace ZalbeNix.ShareDS
             BinaryFormatter serializer = new BinaryFormatter();
             MemoryStream memStream = new MemoryStream();
             serializer.Serialize(memStream, request);
-            return memStream.GetBuffer();
+            return memStream.ToArray();
         }
 
         //反序列化
