@@ -414,7 +414,7 @@ namespace ZalbeNix.ShareDS
                     {
                         if (tempRStation + rSize > returnbyte.Length)
                         {
-                            Array.Resize(ref returnbyte, tempRStation + rSize);
+                            Array.Resize(ref returnbyte, Math.Max(returnbyte.Length * 2, tempRStation + rSize));
                         }
                         Buffer.BlockCopy(newb, 0, returnbyte, tempRStation, rSize);
                         tempRStation += rSize;
