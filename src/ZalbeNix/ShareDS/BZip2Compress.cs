@@ -16,16 +16,16 @@ namespace ZalbeNix.ShareDS
         {
             MemoryStream memoryStream = new MemoryStream();
 
-            using (Stream gzipStream = new BZip2OutputStream(memoryStream))
+            using (Stream bzip2Stream = new BZip2OutputStream(memoryStream))
             {
-                gzipStream.Write(uncompressedByte, 0, uncompressedByte.Length);
-                gzipStream.Close();
+                bzip2Stream.Write(uncompressedByte, 0, uncompressedByte.Length);
+                bzip2Stream.Close();
             }
 
             return memoryStream.ToArray();
         }
 
-        private static void Copy(Stream source, Stream destination, bool setPostion)
+        private static void Copy(Stream source, Stream destination, bool setPosition)
         {
             if (source == null)
             {
@@ -37,7 +37,7 @@ namespace ZalbeNix.ShareDS
                 throw new ArgumentNullException("destination");
             }
 
-            if (setPostion && source.CanSeek)
+            if (setPosition && source.CanSeek)
             {
                 if (source.Position != 0)
                     source.Position = 0;
