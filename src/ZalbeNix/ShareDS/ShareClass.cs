@@ -28,7 +28,6 @@ namespace ZalbeNix.ShareDS
 
         public static bool SerializeStream(object srcObject, Stream dstStream)
         {
-            bool bSerialize = true;
             try
             {
                 BinaryFormatter serializer = new BinaryFormatter();
@@ -38,7 +37,7 @@ namespace ZalbeNix.ShareDS
             {
                 throw ex;
             }
-            return bSerialize;
+            return true;
         }
 
         public static object DeserializeStream(Stream srcStream)
